@@ -1,0 +1,19 @@
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace Custom_encoder;
+
+/// <summary>
+/// Text box that only accepts decimal digit keys, Backspace and Ctrl+C.
+/// </summary>
+public class TextBoxNumeric : TextBox
+{
+	protected override void OnKeyPress(KeyPressEventArgs e)
+	{
+		int num = global::Microsoft.VisualBasic.Strings.Asc(e.KeyChar);
+		// Setting Handled drops the key, but pasted text is not filtered.
+		e.Handled = !((num > 47 && num < 58) || num == 8 || num == 3);
+		base.OnKeyPress(e);
+	}
+}
