@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 
 namespace Custom_encoder;
 
