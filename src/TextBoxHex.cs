@@ -9,9 +9,9 @@ public class TextBoxHex : TextBox
 {
 	protected override void OnKeyPress(KeyPressEventArgs e)
 	{
-		int num = global::Microsoft.VisualBasic.Strings.Asc(e.KeyChar);
+		int charCode = global::Microsoft.VisualBasic.Strings.Asc(e.KeyChar);
 		// Codes 8 and 3 are Backspace and Ctrl+C, so editing and copying still work.
-		e.Handled = !((num > 47 && num < 58) || (num > 64 && num < 71) || (num > 96 && num < 103) || num == 8 || num == 3);
+		e.Handled = !((charCode > 47 && charCode < 58) || (charCode > 64 && charCode < 71) || (charCode > 96 && charCode < 103) || charCode == 8 || charCode == 3);
 		base.OnKeyPress(e);
 	}
 }

@@ -9,9 +9,9 @@ public class TextBoxNumeric : TextBox
 {
 	protected override void OnKeyPress(KeyPressEventArgs e)
 	{
-		int num = global::Microsoft.VisualBasic.Strings.Asc(e.KeyChar);
+		int charCode = global::Microsoft.VisualBasic.Strings.Asc(e.KeyChar);
 		// Setting Handled drops the key, but pasted text is not filtered.
-		e.Handled = !((num > 47 && num < 58) || num == 8 || num == 3);
+		e.Handled = !((charCode > 47 && charCode < 58) || charCode == 8 || charCode == 3);
 		base.OnKeyPress(e);
 	}
 }
